@@ -25,6 +25,10 @@ namespace Updater {
                 workArgs.Report(new WorkState(1, 1, targetFolder));
             }, archivePath, null, false, true));
 
+            if (completed == null) {
+                Console.Error.WriteLine("the package was not applied: the dialog was closed first");
+                return 1;
+            }
             if (completed.Error != null) {
                 Console.Error.WriteLine(completed.Error.Message);
                 return 1;

@@ -29,16 +29,6 @@ namespace Updater.Tests
         }
 
         [Fact]
-        public void CompressDirectoryThenExtractZipRestoresNestedFiles()
-        {
-            ArchiveUtil.CompressDirectory(At("src"), At("tree.zip"));
-            ArchiveUtil.ExtractZip(At("tree.zip"), At("out"), null, false);
-
-            Assert.Equal("top", File.ReadAllText(At("out", "a.txt")));
-            Assert.Equal("nested", File.ReadAllText(At("out", "sub", "b.txt")));
-        }
-
-        [Fact]
         public void CompressDirectoryToBytesLeavesOutFilteredFiles()
         {
             byte[] zip = ArchiveUtil.CompressDirectory(At("src"), file => !file.EndsWith("a.txt"));

@@ -120,20 +120,25 @@ namespace Updater
         /// </summary>
         public static void StartThread(string uri, ThreadStart threadStart, ApartmentState apartmentState = ApartmentState.MTA)
         {
-            // A live thread under this name makes the call a no-op, and the new delegate is never
-            // run.
-            if (IsThreadRunning(uri))
+            // The check and the registration are made under one lock, so of two callers starting
+            // the same name at once only one passes the check.
+            lock (Threads)
             {
-                return;
+                // A live thread under this name makes the call a no-op, and the new delegate is never
+                // run.
+                if (IsThreadRunning(uri))
+                {
+                    return;
+                }
+
+                var thread = new Thread(threadStart);
+                // Registered before Start, so a second caller checking the same name sees it taken.
+                Threads[uri] = thread;
+
+                // SetApartmentState must precede Start; after Start it throws.
+                thread.SetApartmentState(apartmentState);
+                thread.Start();
             }
-
-            var thread = new Thread(threadStart);
-            // Registered before Start, so a second caller checking the same name sees it taken.
-            Threads[uri] = thread;
-
-            // SetApartmentState must precede Start; after Start it throws.
-            thread.SetApartmentState(apartmentState);
-            thread.Start();
         }
 
         /// <summary>
@@ -141,16 +146,19 @@ namespace Updater
         /// </summary>
         public static void StartThread(string uri, ParameterizedThreadStart threadStart, object parameter, ApartmentState apartmentState = ApartmentState.MTA)
         {
-            if (IsThreadRunning(uri))
+            lock (Threads)
             {
-                return;
+                if (IsThreadRunning(uri))
+                {
+                    return;
+                }
+
+                var thread = new Thread(threadStart);
+                Threads[uri] = thread;
+
+                thread.SetApartmentState(apartmentState);
+                thread.Start(parameter);
             }
-
-            var thread = new Thread(threadStart);
-            Threads[uri] = thread;
-
-            thread.SetApartmentState(apartmentState);
-            thread.Start(parameter);
         }
 
         /// <summary>

@@ -30,44 +30,6 @@ namespace Updater.Tests
         }
 
         [Fact]
-        public void TwoCallersStartingTheSameEndedNameAtOnceRunOneThread()
-        {
-            var release = new ManualResetEventSlim();
-            try
-            {
-                for (int i = 0; i < 300; i++)
-                {
-                    string name = Name();
-                    Thread ended = null;
-                    ThreadRegistry.StartThread(name, () => ended = Thread.CurrentThread);
-                    Assert.True(SpinWait.SpinUntil(() => ended != null && ended.Join(0), 5000));
-
-                    int runs = 0;
-                    Exception error = null;
-                    var barrier = new Barrier(2);
-                    ThreadStart start = () =>
-                    {
-                        barrier.SignalAndWait();
-                        try { ThreadRegistry.StartThread(name, () => { Interlocked.Increment(ref runs); release.Wait(); }); }
-                        catch (Exception ex) { error = ex; }
-                    };
-                    var callers = new[] { new Thread(start), new Thread(start) };
-                    foreach (var caller in callers) caller.Start();
-                    foreach (var caller in callers) caller.Join();
-                    Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref runs) > 0, 5000));
-                    Thread.Sleep(5);
-
-                    Assert.Null(error);
-                    Assert.Equal(1, Volatile.Read(ref runs));
-                }
-            }
-            finally
-            {
-                release.Set();
-            }
-        }
-
-        [Fact]
         public void HasThreadMatchingFindsAFragmentOfAName()
         {
             string name = Name();

@@ -50,23 +50,23 @@ namespace Messages2 {
         /// is activityTimeStr_ and 10 is unionRanking_, and field 14 is description_ while 15 is
         /// cashPrize_.
         /// </summary>
-        public const int FieldNumber1 = 1;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string FirstText {        get { return accountId_; }        set { accountId_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber2 = 2;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string SecondText {        get { return userName_; }        set { userName_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber3 = 3;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string ThirdText {        get { return unionIcon_; }        set { unionIcon_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber4 = 4;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public long FirstNumber {        get { return unionID_; }        set { unionID_ = value; }      }        public const int FieldNumber5 = 5;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string FourthText {        get { return unionName_; }        set { unionName_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber6 = 6;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string FifthText {        get { return unionLeaderAcc_; }        set { unionLeaderAcc_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber7 = 7;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string SixthText {        get { return unionLeaderName_; }        set { unionLeaderName_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber8 = 8;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string SeventhText {        get { return unionLeaderIcon_; }        set { unionLeaderIcon_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber9 = 9;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string EighthText {        get { return activityTimeStr_; }        set { activityTimeStr_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber10 = 10;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public double Ratio {        get { return unionRanking_; }        set { unionRanking_ = value; }      }        public const int FieldNumber11 = 11;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string NinthText {        get { return promotingMethod_; }        set { promotingMethod_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber12 = 12;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string TenthText {        get { return showInformation_; }        set { showInformation_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber13 = 13;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string EleventhText {        get { return joinAgreement_; }        set { joinAgreement_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber14 = 14;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string TwelfthText {        get { return description_; }        set { description_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber15 = 15;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public long SecondNumber {        get { return cashPrize_; }        set { cashPrize_ = value; }      }        public const int FieldNumber16 = 16;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string ThirteenthText {        get { return unionEndTime_; }        set { unionEndTime_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }
+        public const int AccountIdFieldNumber = 1;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string AccountId {        get { return accountId_; }        set { accountId_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int UserNameFieldNumber = 2;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string UserName {        get { return userName_; }        set { userName_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int UnionIconFieldNumber = 3;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string UnionIcon {        get { return unionIcon_; }        set { unionIcon_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int UnionIDFieldNumber = 4;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public long UnionID {        get { return unionID_; }        set { unionID_ = value; }      }        public const int UnionNameFieldNumber = 5;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string UnionName {        get { return unionName_; }        set { unionName_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int UnionLeaderAccFieldNumber = 6;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string UnionLeaderAcc {        get { return unionLeaderAcc_; }        set { unionLeaderAcc_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int UnionLeaderNameFieldNumber = 7;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string UnionLeaderName {        get { return unionLeaderName_; }        set { unionLeaderName_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int UnionLeaderIconFieldNumber = 8;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string UnionLeaderIcon {        get { return unionLeaderIcon_; }        set { unionLeaderIcon_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int ActivityTimeStrFieldNumber = 9;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string ActivityTimeStr {        get { return activityTimeStr_; }        set { activityTimeStr_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int UnionRankingFieldNumber = 10;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public double UnionRanking {        get { return unionRanking_; }        set { unionRanking_ = value; }      }        public const int PromotingMethodFieldNumber = 11;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string PromotingMethod {        get { return promotingMethod_; }        set { promotingMethod_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int ShowInformationFieldNumber = 12;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string ShowInformation {        get { return showInformation_; }        set { showInformation_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int JoinAgreementFieldNumber = 13;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string JoinAgreement {        get { return joinAgreement_; }        set { joinAgreement_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int DescriptionFieldNumber = 14;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string Description {        get { return description_; }        set { description_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int CashPrizeFieldNumber = 15;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public long CashPrize {        get { return cashPrize_; }        set { cashPrize_ = value; }      }        public const int UnionEndTimeFieldNumber = 16;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string UnionEndTime {        get { return unionEndTime_; }        set { unionEndTime_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override bool Equals(object other) {
       // A null or an object of another type becomes null through the 'as' cast and yields false.
@@ -81,10 +81,10 @@ namespace Messages2 {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      // Ratio is compared by bit pattern, so a NaN equals another NaN with the same bits, and 0.0
+      // UnionRanking is compared by bit pattern, so a NaN equals another NaN with the same bits, and 0.0
       // differs from -0.0. Unknown fields take part as well, so records that differ only in fields
       // this type does not know are not equal.
-      if (FirstText != other.FirstText) return false;      if (SecondText != other.SecondText) return false;      if (ThirdText != other.ThirdText) return false;      if (FirstNumber != other.FirstNumber) return false;      if (FourthText != other.FourthText) return false;      if (FifthText != other.FifthText) return false;      if (SixthText != other.SixthText) return false;      if (SeventhText != other.SeventhText) return false;      if (EighthText != other.EighthText) return false;      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Ratio, other.Ratio)) return false;      if (NinthText != other.NinthText) return false;      if (TenthText != other.TenthText) return false;      if (EleventhText != other.EleventhText) return false;      if (TwelfthText != other.TwelfthText) return false;      if (SecondNumber != other.SecondNumber) return false;      if (ThirteenthText != other.ThirteenthText) return false;      return Equals(_unknownFields, other._unknownFields);
+      if (AccountId != other.AccountId) return false;      if (UserName != other.UserName) return false;      if (UnionIcon != other.UnionIcon) return false;      if (UnionID != other.UnionID) return false;      if (UnionName != other.UnionName) return false;      if (UnionLeaderAcc != other.UnionLeaderAcc) return false;      if (UnionLeaderName != other.UnionLeaderName) return false;      if (UnionLeaderIcon != other.UnionLeaderIcon) return false;      if (ActivityTimeStr != other.ActivityTimeStr) return false;      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(UnionRanking, other.UnionRanking)) return false;      if (PromotingMethod != other.PromotingMethod) return false;      if (ShowInformation != other.ShowInformation) return false;      if (JoinAgreement != other.JoinAgreement) return false;      if (Description != other.Description) return false;      if (CashPrize != other.CashPrize) return false;      if (UnionEndTime != other.UnionEndTime) return false;      return Equals(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -93,7 +93,7 @@ namespace Messages2 {
       // uses. Equal records still hash alike because Equals compares the same values. XOR ignores
       // field order, so two records that merely swap equal values between fields collide, which a
       // hash may do.
-      int hash = 1;      if (FirstText.Length != 0) hash ^= FirstText.GetHashCode();      if (SecondText.Length != 0) hash ^= SecondText.GetHashCode();      if (ThirdText.Length != 0) hash ^= ThirdText.GetHashCode();      if (FirstNumber != 0L) hash ^= FirstNumber.GetHashCode();      if (FourthText.Length != 0) hash ^= FourthText.GetHashCode();      if (FifthText.Length != 0) hash ^= FifthText.GetHashCode();      if (SixthText.Length != 0) hash ^= SixthText.GetHashCode();      if (SeventhText.Length != 0) hash ^= SeventhText.GetHashCode();      if (EighthText.Length != 0) hash ^= EighthText.GetHashCode();      if (Ratio != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Ratio);      if (NinthText.Length != 0) hash ^= NinthText.GetHashCode();      if (TenthText.Length != 0) hash ^= TenthText.GetHashCode();      if (EleventhText.Length != 0) hash ^= EleventhText.GetHashCode();      if (TwelfthText.Length != 0) hash ^= TwelfthText.GetHashCode();      if (SecondNumber != 0L) hash ^= SecondNumber.GetHashCode();      if (ThirteenthText.Length != 0) hash ^= ThirteenthText.GetHashCode();      if (_unknownFields != null) {
+      int hash = 1;      if (AccountId.Length != 0) hash ^= AccountId.GetHashCode();      if (UserName.Length != 0) hash ^= UserName.GetHashCode();      if (UnionIcon.Length != 0) hash ^= UnionIcon.GetHashCode();      if (UnionID != 0L) hash ^= UnionID.GetHashCode();      if (UnionName.Length != 0) hash ^= UnionName.GetHashCode();      if (UnionLeaderAcc.Length != 0) hash ^= UnionLeaderAcc.GetHashCode();      if (UnionLeaderName.Length != 0) hash ^= UnionLeaderName.GetHashCode();      if (UnionLeaderIcon.Length != 0) hash ^= UnionLeaderIcon.GetHashCode();      if (ActivityTimeStr.Length != 0) hash ^= ActivityTimeStr.GetHashCode();      if (UnionRanking != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(UnionRanking);      if (PromotingMethod.Length != 0) hash ^= PromotingMethod.GetHashCode();      if (ShowInformation.Length != 0) hash ^= ShowInformation.GetHashCode();      if (JoinAgreement.Length != 0) hash ^= JoinAgreement.GetHashCode();      if (Description.Length != 0) hash ^= Description.GetHashCode();      if (CashPrize != 0L) hash ^= CashPrize.GetHashCode();      if (UnionEndTime.Length != 0) hash ^= UnionEndTime.GetHashCode();      if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
@@ -112,75 +112,75 @@ namespace Messages2 {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (FirstText.Length != 0) {
+      if (AccountId.Length != 0) {
         output.WriteRawTag(10);
-        output.WriteString(FirstText);
+        output.WriteString(AccountId);
       }
-      if (SecondText.Length != 0) {
+      if (UserName.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(SecondText);
+        output.WriteString(UserName);
       }
-      if (ThirdText.Length != 0) {
+      if (UnionIcon.Length != 0) {
         output.WriteRawTag(26);
-        output.WriteString(ThirdText);
+        output.WriteString(UnionIcon);
       }
       // Field 4 is sent as a plain varint (tag 32), so a negative value still costs ten bytes on
       // the wire.
-      if (FirstNumber != 0L) {
+      if (UnionID != 0L) {
         output.WriteRawTag(32);
-        output.WriteInt64(FirstNumber);
+        output.WriteInt64(UnionID);
       }
-      if (FourthText.Length != 0) {
+      if (UnionName.Length != 0) {
         output.WriteRawTag(42);
-        output.WriteString(FourthText);
+        output.WriteString(UnionName);
       }
-      if (FifthText.Length != 0) {
+      if (UnionLeaderAcc.Length != 0) {
         output.WriteRawTag(50);
-        output.WriteString(FifthText);
+        output.WriteString(UnionLeaderAcc);
       }
-      if (SixthText.Length != 0) {
+      if (UnionLeaderName.Length != 0) {
         output.WriteRawTag(58);
-        output.WriteString(SixthText);
+        output.WriteString(UnionLeaderName);
       }
-      if (SeventhText.Length != 0) {
+      if (UnionLeaderIcon.Length != 0) {
         output.WriteRawTag(66);
-        output.WriteString(SeventhText);
+        output.WriteString(UnionLeaderIcon);
       }
-      if (EighthText.Length != 0) {
+      if (ActivityTimeStr.Length != 0) {
         output.WriteRawTag(74);
-        output.WriteString(EighthText);
+        output.WriteString(ActivityTimeStr);
       }
-      if (Ratio != 0D) {
+      if (UnionRanking != 0D) {
         // Tag 81 is (10 << 3) | 1, wire type 1 for a fixed 64-bit value. The double always takes
         // eight bytes, whatever its value.
         output.WriteRawTag(81);
-        output.WriteDouble(Ratio);
+        output.WriteDouble(UnionRanking);
       }
-      if (NinthText.Length != 0) {
+      if (PromotingMethod.Length != 0) {
         output.WriteRawTag(90);
-        output.WriteString(NinthText);
+        output.WriteString(PromotingMethod);
       }
-      if (TenthText.Length != 0) {
+      if (ShowInformation.Length != 0) {
         output.WriteRawTag(98);
-        output.WriteString(TenthText);
+        output.WriteString(ShowInformation);
       }
-      if (EleventhText.Length != 0) {
+      if (JoinAgreement.Length != 0) {
         output.WriteRawTag(106);
-        output.WriteString(EleventhText);
+        output.WriteString(JoinAgreement);
       }
-      if (TwelfthText.Length != 0) {
+      if (Description.Length != 0) {
         output.WriteRawTag(114);
-        output.WriteString(TwelfthText);
+        output.WriteString(Description);
       }
-      if (SecondNumber != 0L) {
+      if (CashPrize != 0L) {
         output.WriteRawTag(120);
-        output.WriteInt64(SecondNumber);
+        output.WriteInt64(CashPrize);
       }
-      if (ThirteenthText.Length != 0) {
+      if (UnionEndTime.Length != 0) {
         // Field 16 with wire type 2 gives the tag (16 << 3) | 2 = 130. That no longer fits in
         // seven bits, so it goes out as the two varint bytes 130 and 1.
         output.WriteRawTag(130, 1);
-        output.WriteString(ThirteenthText);
+        output.WriteString(UnionEndTime);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
@@ -189,65 +189,65 @@ namespace Messages2 {
 
     /// <summary>
     /// Must count exactly the bytes WriteTo emits, with the same skip rules per field. A mismatch
-    /// leaves buffers sized from this value too short or too long. Example: FirstText of 5 UTF-8
+    /// leaves buffers sized from this value too short or too long. Example: AccountId of 5 UTF-8
     /// bytes adds 1 tag byte + 1 length byte + 5 = 7.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (FirstText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FirstText);
+      if (AccountId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AccountId);
       }
-      if (SecondText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SecondText);
+      if (UserName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(UserName);
       }
-      if (ThirdText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(ThirdText);
+      if (UnionIcon.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(UnionIcon);
       }
-      if (FirstNumber != 0L) {
+      if (UnionID != 0L) {
         // A negative long always takes ten varint bytes, so -1 adds 1 + 10 = 11, while 300 adds 1
         // + 2 = 3.
-        size += 1 + pb::CodedOutputStream.ComputeInt64Size(FirstNumber);
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(UnionID);
       }
-      if (FourthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FourthText);
+      if (UnionName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(UnionName);
       }
-      if (FifthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FifthText);
+      if (UnionLeaderAcc.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(UnionLeaderAcc);
       }
-      if (SixthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SixthText);
+      if (UnionLeaderName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(UnionLeaderName);
       }
-      if (SeventhText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SeventhText);
+      if (UnionLeaderIcon.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(UnionLeaderIcon);
       }
-      if (EighthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(EighthText);
+      if (ActivityTimeStr.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ActivityTimeStr);
       }
       // One tag byte plus a fixed eight-byte double. This has to stay in step with tag 81 in
       // WriteTo.
-      if (Ratio != 0D) {
+      if (UnionRanking != 0D) {
         size += 1 + 8;
       }
-      if (NinthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(NinthText);
+      if (PromotingMethod.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PromotingMethod);
       }
-      if (TenthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(TenthText);
+      if (ShowInformation.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ShowInformation);
       }
-      if (EleventhText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(EleventhText);
+      if (JoinAgreement.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(JoinAgreement);
       }
-      if (TwelfthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(TwelfthText);
+      if (Description.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
       }
-      if (SecondNumber != 0L) {
-        size += 1 + pb::CodedOutputStream.ComputeInt64Size(SecondNumber);
+      if (CashPrize != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(CashPrize);
       }
-      if (ThirteenthText.Length != 0) {
+      if (UnionEndTime.Length != 0) {
         // Field 16's tag takes two bytes, not one. A 10-byte UTF-8 text here costs 2 tag bytes + 1
         // length byte + 10 = 13.
-        size += 2 + pb::CodedOutputStream.ComputeStringSize(ThirteenthText);
+        size += 2 + pb::CodedOutputStream.ComputeStringSize(UnionEndTime);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -265,53 +265,53 @@ namespace Messages2 {
       if (other == null) {
         return;
       }
-      if (other.FirstText.Length != 0) {
-        FirstText = other.FirstText;
+      if (other.AccountId.Length != 0) {
+        AccountId = other.AccountId;
       }
-      if (other.SecondText.Length != 0) {
-        SecondText = other.SecondText;
+      if (other.UserName.Length != 0) {
+        UserName = other.UserName;
       }
-      if (other.ThirdText.Length != 0) {
-        ThirdText = other.ThirdText;
+      if (other.UnionIcon.Length != 0) {
+        UnionIcon = other.UnionIcon;
       }
-      if (other.FirstNumber != 0L) {
-        FirstNumber = other.FirstNumber;
+      if (other.UnionID != 0L) {
+        UnionID = other.UnionID;
       }
-      if (other.FourthText.Length != 0) {
-        FourthText = other.FourthText;
+      if (other.UnionName.Length != 0) {
+        UnionName = other.UnionName;
       }
-      if (other.FifthText.Length != 0) {
-        FifthText = other.FifthText;
+      if (other.UnionLeaderAcc.Length != 0) {
+        UnionLeaderAcc = other.UnionLeaderAcc;
       }
-      if (other.SixthText.Length != 0) {
-        SixthText = other.SixthText;
+      if (other.UnionLeaderName.Length != 0) {
+        UnionLeaderName = other.UnionLeaderName;
       }
-      if (other.SeventhText.Length != 0) {
-        SeventhText = other.SeventhText;
+      if (other.UnionLeaderIcon.Length != 0) {
+        UnionLeaderIcon = other.UnionLeaderIcon;
       }
-      if (other.EighthText.Length != 0) {
-        EighthText = other.EighthText;
+      if (other.ActivityTimeStr.Length != 0) {
+        ActivityTimeStr = other.ActivityTimeStr;
       }
-      if (other.Ratio != 0D) {
-        Ratio = other.Ratio;
+      if (other.UnionRanking != 0D) {
+        UnionRanking = other.UnionRanking;
       }
-      if (other.NinthText.Length != 0) {
-        NinthText = other.NinthText;
+      if (other.PromotingMethod.Length != 0) {
+        PromotingMethod = other.PromotingMethod;
       }
-      if (other.TenthText.Length != 0) {
-        TenthText = other.TenthText;
+      if (other.ShowInformation.Length != 0) {
+        ShowInformation = other.ShowInformation;
       }
-      if (other.EleventhText.Length != 0) {
-        EleventhText = other.EleventhText;
+      if (other.JoinAgreement.Length != 0) {
+        JoinAgreement = other.JoinAgreement;
       }
-      if (other.TwelfthText.Length != 0) {
-        TwelfthText = other.TwelfthText;
+      if (other.Description.Length != 0) {
+        Description = other.Description;
       }
-      if (other.SecondNumber != 0L) {
-        SecondNumber = other.SecondNumber;
+      if (other.CashPrize != 0L) {
+        CashPrize = other.CashPrize;
       }
-      if (other.ThirteenthText.Length != 0) {
-        ThirteenthText = other.ThirteenthText;
+      if (other.UnionEndTime.Length != 0) {
+        UnionEndTime = other.UnionEndTime;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -333,69 +333,69 @@ namespace Messages2 {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 10: {
-            FirstText = input.ReadString();
+            AccountId = input.ReadString();
             break;
           }
           case 18: {
-            SecondText = input.ReadString();
+            UserName = input.ReadString();
             break;
           }
           case 26: {
-            ThirdText = input.ReadString();
+            UnionIcon = input.ReadString();
             break;
           }
           case 32: {
-            FirstNumber = input.ReadInt64();
+            UnionID = input.ReadInt64();
             break;
           }
           case 42: {
-            FourthText = input.ReadString();
+            UnionName = input.ReadString();
             break;
           }
           case 50: {
-            FifthText = input.ReadString();
+            UnionLeaderAcc = input.ReadString();
             break;
           }
           case 58: {
-            SixthText = input.ReadString();
+            UnionLeaderName = input.ReadString();
             break;
           }
           case 66: {
-            SeventhText = input.ReadString();
+            UnionLeaderIcon = input.ReadString();
             break;
           }
           case 74: {
-            EighthText = input.ReadString();
+            ActivityTimeStr = input.ReadString();
             break;
           }
           case 81: {
-            Ratio = input.ReadDouble();
+            UnionRanking = input.ReadDouble();
             break;
           }
           case 90: {
-            NinthText = input.ReadString();
+            PromotingMethod = input.ReadString();
             break;
           }
           case 98: {
-            TenthText = input.ReadString();
+            ShowInformation = input.ReadString();
             break;
           }
           case 106: {
-            EleventhText = input.ReadString();
+            JoinAgreement = input.ReadString();
             break;
           }
           case 114: {
-            TwelfthText = input.ReadString();
+            Description = input.ReadString();
             break;
           }
           case 120: {
-            SecondNumber = input.ReadInt64();
+            CashPrize = input.ReadInt64();
             break;
           }
           // ReadTag returns the whole decoded varint, so the two bytes written for field 16 arrive
           // here as the single value 130.
           case 130: {
-            ThirteenthText = input.ReadString();
+            UnionEndTime = input.ReadString();
             break;
           }
         }
@@ -447,15 +447,15 @@ namespace Messages2 {
         /// bools, so the texts after field 3 have tags shifted accordingly: field 4 is 34 and field
         /// 7 is 58.
         /// </summary>
-        public const int FieldNumber1 = 1;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string FirstText {        get { return showWindow_; }        set { showWindow_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber2 = 2;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string SecondText {        get { return contentWords_; }        set { contentWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber3 = 3;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public bool FirstFlag {        get { return joinUnion_; }        set { joinUnion_ = value; }      }        public const int FieldNumber4 = 4;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string ThirdText {        get { return buttonWords_; }        set { buttonWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber5 = 5;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string FourthText {        get { return otherButtonWords_; }        set { otherButtonWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber6 = 6;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public bool SecondFlag {        get { return isUnionMaster_; }        set { isUnionMaster_ = value; }      }        public const int FieldNumber7 = 7;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string FifthText {        get { return permissionBtnWords_; }        set { permissionBtnWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int FieldNumber8 = 8;            [global::System.Diagnostics.DebuggerNonUserCode]
-        public string SixthText {        get { return cancelBtnWords_; }        set { cancelBtnWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }
+        public const int ShowWindowFieldNumber = 1;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string ShowWindow {        get { return showWindow_; }        set { showWindow_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int ContentWordsFieldNumber = 2;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string ContentWords {        get { return contentWords_; }        set { contentWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int JoinUnionFieldNumber = 3;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public bool JoinUnion {        get { return joinUnion_; }        set { joinUnion_ = value; }      }        public const int ButtonWordsFieldNumber = 4;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string ButtonWords {        get { return buttonWords_; }        set { buttonWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int OtherButtonWordsFieldNumber = 5;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string OtherButtonWords {        get { return otherButtonWords_; }        set { otherButtonWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int IsUnionMasterFieldNumber = 6;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public bool IsUnionMaster {        get { return isUnionMaster_; }        set { isUnionMaster_ = value; }      }        public const int PermissionBtnWordsFieldNumber = 7;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string PermissionBtnWords {        get { return permissionBtnWords_; }        set { permissionBtnWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }        public const int CancelBtnWordsFieldNumber = 8;            [global::System.Diagnostics.DebuggerNonUserCode]
+        public string CancelBtnWords {        get { return cancelBtnWords_; }        set { cancelBtnWords_ = pb::ProtoPreconditions.CheckNotNull(value, global::App.StringTable.TextAt785()); }      }
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override bool Equals(object other) {
       return Equals(other as FlaggedRecord);
@@ -471,13 +471,13 @@ namespace Messages2 {
       }
       // The flags compare as plain bools. Unknown fields count too, so a record parsed with extra
       // fields differs from one built in code.
-      if (FirstText != other.FirstText) return false;      if (SecondText != other.SecondText) return false;      if (FirstFlag != other.FirstFlag) return false;      if (ThirdText != other.ThirdText) return false;      if (FourthText != other.FourthText) return false;      if (SecondFlag != other.SecondFlag) return false;      if (FifthText != other.FifthText) return false;      if (SixthText != other.SixthText) return false;      return Equals(_unknownFields, other._unknownFields);
+      if (ShowWindow != other.ShowWindow) return false;      if (ContentWords != other.ContentWords) return false;      if (JoinUnion != other.JoinUnion) return false;      if (ButtonWords != other.ButtonWords) return false;      if (OtherButtonWords != other.OtherButtonWords) return false;      if (IsUnionMaster != other.IsUnionMaster) return false;      if (PermissionBtnWords != other.PermissionBtnWords) return false;      if (CancelBtnWords != other.CancelBtnWords) return false;      return Equals(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode() {
       // Zero-length texts and false flags are left out of the hash, the same rule WriteTo uses.
-      int hash = 1;      if (FirstText.Length != 0) hash ^= FirstText.GetHashCode();      if (SecondText.Length != 0) hash ^= SecondText.GetHashCode();      if (FirstFlag != false) hash ^= FirstFlag.GetHashCode();      if (ThirdText.Length != 0) hash ^= ThirdText.GetHashCode();      if (FourthText.Length != 0) hash ^= FourthText.GetHashCode();      if (SecondFlag != false) hash ^= SecondFlag.GetHashCode();      if (FifthText.Length != 0) hash ^= FifthText.GetHashCode();      if (SixthText.Length != 0) hash ^= SixthText.GetHashCode();      if (_unknownFields != null) {
+      int hash = 1;      if (ShowWindow.Length != 0) hash ^= ShowWindow.GetHashCode();      if (ContentWords.Length != 0) hash ^= ContentWords.GetHashCode();      if (JoinUnion != false) hash ^= JoinUnion.GetHashCode();      if (ButtonWords.Length != 0) hash ^= ButtonWords.GetHashCode();      if (OtherButtonWords.Length != 0) hash ^= OtherButtonWords.GetHashCode();      if (IsUnionMaster != false) hash ^= IsUnionMaster.GetHashCode();      if (PermissionBtnWords.Length != 0) hash ^= PermissionBtnWords.GetHashCode();      if (CancelBtnWords.Length != 0) hash ^= CancelBtnWords.GetHashCode();      if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
@@ -490,39 +490,39 @@ namespace Messages2 {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (FirstText.Length != 0) {
+      if (ShowWindow.Length != 0) {
         output.WriteRawTag(10);
-        output.WriteString(FirstText);
+        output.WriteString(ShowWindow);
       }
-      if (SecondText.Length != 0) {
+      if (ContentWords.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(SecondText);
+        output.WriteString(ContentWords);
       }
       // Tag 24 is (3 << 3) | 0, a varint. Only true is written, so false and an absent field read
       // back the same.
-      if (FirstFlag != false) {
+      if (JoinUnion != false) {
         output.WriteRawTag(24);
-        output.WriteBool(FirstFlag);
+        output.WriteBool(JoinUnion);
       }
-      if (ThirdText.Length != 0) {
+      if (ButtonWords.Length != 0) {
         output.WriteRawTag(34);
-        output.WriteString(ThirdText);
+        output.WriteString(ButtonWords);
       }
-      if (FourthText.Length != 0) {
+      if (OtherButtonWords.Length != 0) {
         output.WriteRawTag(42);
-        output.WriteString(FourthText);
+        output.WriteString(OtherButtonWords);
       }
-      if (SecondFlag != false) {
+      if (IsUnionMaster != false) {
         output.WriteRawTag(48);
-        output.WriteBool(SecondFlag);
+        output.WriteBool(IsUnionMaster);
       }
-      if (FifthText.Length != 0) {
+      if (PermissionBtnWords.Length != 0) {
         output.WriteRawTag(58);
-        output.WriteString(FifthText);
+        output.WriteString(PermissionBtnWords);
       }
-      if (SixthText.Length != 0) {
+      if (CancelBtnWords.Length != 0) {
         output.WriteRawTag(66);
-        output.WriteString(SixthText);
+        output.WriteString(CancelBtnWords);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
@@ -532,30 +532,30 @@ namespace Messages2 {
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize() {
       int size = 0;
-      if (FirstText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FirstText);
+      if (ShowWindow.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ShowWindow);
       }
-      if (SecondText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SecondText);
+      if (ContentWords.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ContentWords);
       }
-      if (FirstFlag != false) {
+      if (JoinUnion != false) {
         // A true bool costs one tag byte plus the single byte 1.
         size += 1 + 1;
       }
-      if (ThirdText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(ThirdText);
+      if (ButtonWords.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ButtonWords);
       }
-      if (FourthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FourthText);
+      if (OtherButtonWords.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(OtherButtonWords);
       }
-      if (SecondFlag != false) {
+      if (IsUnionMaster != false) {
         size += 1 + 1;
       }
-      if (FifthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FifthText);
+      if (PermissionBtnWords.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PermissionBtnWords);
       }
-      if (SixthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SixthText);
+      if (CancelBtnWords.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CancelBtnWords);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -572,29 +572,29 @@ namespace Messages2 {
       if (other == null) {
         return;
       }
-      if (other.FirstText.Length != 0) {
-        FirstText = other.FirstText;
+      if (other.ShowWindow.Length != 0) {
+        ShowWindow = other.ShowWindow;
       }
-      if (other.SecondText.Length != 0) {
-        SecondText = other.SecondText;
+      if (other.ContentWords.Length != 0) {
+        ContentWords = other.ContentWords;
       }
-      if (other.FirstFlag != false) {
-        FirstFlag = other.FirstFlag;
+      if (other.JoinUnion != false) {
+        JoinUnion = other.JoinUnion;
       }
-      if (other.ThirdText.Length != 0) {
-        ThirdText = other.ThirdText;
+      if (other.ButtonWords.Length != 0) {
+        ButtonWords = other.ButtonWords;
       }
-      if (other.FourthText.Length != 0) {
-        FourthText = other.FourthText;
+      if (other.OtherButtonWords.Length != 0) {
+        OtherButtonWords = other.OtherButtonWords;
       }
-      if (other.SecondFlag != false) {
-        SecondFlag = other.SecondFlag;
+      if (other.IsUnionMaster != false) {
+        IsUnionMaster = other.IsUnionMaster;
       }
-      if (other.FifthText.Length != 0) {
-        FifthText = other.FifthText;
+      if (other.PermissionBtnWords.Length != 0) {
+        PermissionBtnWords = other.PermissionBtnWords;
       }
-      if (other.SixthText.Length != 0) {
-        SixthText = other.SixthText;
+      if (other.CancelBtnWords.Length != 0) {
+        CancelBtnWords = other.CancelBtnWords;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -612,35 +612,35 @@ namespace Messages2 {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
             break;
           case 10: {
-            FirstText = input.ReadString();
+            ShowWindow = input.ReadString();
             break;
           }
           case 18: {
-            SecondText = input.ReadString();
+            ContentWords = input.ReadString();
             break;
           }
           case 24: {
-            FirstFlag = input.ReadBool();
+            JoinUnion = input.ReadBool();
             break;
           }
           case 34: {
-            ThirdText = input.ReadString();
+            ButtonWords = input.ReadString();
             break;
           }
           case 42: {
-            FourthText = input.ReadString();
+            OtherButtonWords = input.ReadString();
             break;
           }
           case 48: {
-            SecondFlag = input.ReadBool();
+            IsUnionMaster = input.ReadBool();
             break;
           }
           case 58: {
-            FifthText = input.ReadString();
+            PermissionBtnWords = input.ReadString();
             break;
           }
           case 66: {
-            SixthText = input.ReadString();
+            CancelBtnWords = input.ReadString();
             break;
           }
         }

@@ -64,11 +64,11 @@ namespace Messages6 {
       return new TextMessage2(this);
     }
 
-    /// <summary>Field number for the "FirstText" field.</summary>
-    public const int FirstTextFieldNumber = 1;
+    /// <summary>Field number for the "GameInfoId" field.</summary>
+    public const int GameInfoIdFieldNumber = 1;
     private string gameInfoId_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string FirstText {
+    public string GameInfoId {
       get { return gameInfoId_; }
       set {
         // Null is rejected with an exception, so assign the empty string to clear a field.
@@ -76,110 +76,110 @@ namespace Messages6 {
       }
     }
 
-    /// <summary>Field number for the "SecondText" field.</summary>
-    public const int SecondTextFieldNumber = 2;
+    /// <summary>Field number for the "Ca" field.</summary>
+    public const int CaFieldNumber = 2;
     private string ca_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string SecondText {
+    public string Ca {
       get { return ca_; }
       set {
         ca_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "ThirdText" field.</summary>
-    public const int ThirdTextFieldNumber = 3;
+    /// <summary>Field number for the "BalanceGuanying" field.</summary>
+    public const int BalanceGuanyingFieldNumber = 3;
     private string balanceGuanying_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string ThirdText {
+    public string BalanceGuanying {
       get { return balanceGuanying_; }
       set {
         balanceGuanying_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "FourthText" field.</summary>
-    public const int FourthTextFieldNumber = 4;
+    /// <summary>Field number for the "BalanceBaiBaoYi" field.</summary>
+    public const int BalanceBaiBaoYiFieldNumber = 4;
     private string balanceBaiBaoYi_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string FourthText {
+    public string BalanceBaiBaoYi {
       get { return balanceBaiBaoYi_; }
       set {
         balanceBaiBaoYi_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "FifthText" field.</summary>
-    public const int FifthTextFieldNumber = 5;
+    /// <summary>Field number for the "GameSiji" field.</summary>
+    public const int GameSijiFieldNumber = 5;
     private string gameSiji_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string FifthText {
+    public string GameSiji {
       get { return gameSiji_; }
       set {
         gameSiji_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "SixthText" field.</summary>
-    public const int SixthTextFieldNumber = 6;
+    /// <summary>Field number for the "GameDiSan" field.</summary>
+    public const int GameDiSanFieldNumber = 6;
     private string gameDiSan_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string SixthText {
+    public string GameDiSan {
       get { return gameDiSan_; }
       set {
         gameDiSan_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "SeventhText" field.</summary>
-    public const int SeventhTextFieldNumber = 7;
+    /// <summary>Field number for the "GameDiEr" field.</summary>
+    public const int GameDiErFieldNumber = 7;
     private string gameDiEr_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string SeventhText {
+    public string GameDiEr {
       get { return gameDiEr_; }
       set {
         gameDiEr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "EighthText" field.</summary>
-    public const int EighthTextFieldNumber = 8;
+    /// <summary>Field number for the "GameDiY" field.</summary>
+    public const int GameDiYFieldNumber = 8;
     private string gameDiY_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string EighthText {
+    public string GameDiY {
       get { return gameDiY_; }
       set {
         gameDiY_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "NinthText" field.</summary>
-    public const int NinthTextFieldNumber = 9;
+    /// <summary>Field number for the "ScoreSiji" field.</summary>
+    public const int ScoreSijiFieldNumber = 9;
     private string scoreSiji_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string NinthText {
+    public string ScoreSiji {
       get { return scoreSiji_; }
       set {
         scoreSiji_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "TenthText" field.</summary>
-    public const int TenthTextFieldNumber = 10;
+    /// <summary>Field number for the "ScoreDiSan" field.</summary>
+    public const int ScoreDiSanFieldNumber = 10;
     private string scoreDiSan_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string TenthText {
+    public string ScoreDiSan {
       get { return scoreDiSan_; }
       set {
         scoreDiSan_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
-    /// <summary>Field number for the "EleventhText" field.</summary>
-    public const int EleventhTextFieldNumber = 11;
+    /// <summary>Field number for the "ScoreDiEr" field.</summary>
+    public const int ScoreDiErFieldNumber = 11;
     private string scoreDiEr_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public string EleventhText {
+    public string ScoreDiEr {
       get { return scoreDiEr_; }
       set {
         scoreDiEr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
@@ -200,17 +200,17 @@ namespace Messages6 {
         return true;
       }
       // Strings compare by ordinal value.
-      if (FirstText != other.FirstText) return false;
-      if (SecondText != other.SecondText) return false;
-      if (ThirdText != other.ThirdText) return false;
-      if (FourthText != other.FourthText) return false;
-      if (FifthText != other.FifthText) return false;
-      if (SixthText != other.SixthText) return false;
-      if (SeventhText != other.SeventhText) return false;
-      if (EighthText != other.EighthText) return false;
-      if (NinthText != other.NinthText) return false;
-      if (TenthText != other.TenthText) return false;
-      if (EleventhText != other.EleventhText) return false;
+      if (GameInfoId != other.GameInfoId) return false;
+      if (Ca != other.Ca) return false;
+      if (BalanceGuanying != other.BalanceGuanying) return false;
+      if (BalanceBaiBaoYi != other.BalanceBaiBaoYi) return false;
+      if (GameSiji != other.GameSiji) return false;
+      if (GameDiSan != other.GameDiSan) return false;
+      if (GameDiEr != other.GameDiEr) return false;
+      if (GameDiY != other.GameDiY) return false;
+      if (ScoreSiji != other.ScoreSiji) return false;
+      if (ScoreDiSan != other.ScoreDiSan) return false;
+      if (ScoreDiEr != other.ScoreDiEr) return false;
       // Unknown fields take part, so two messages with the same eleven texts but different
       // unrecognised data are unequal.
       return Equals(_unknownFields, other._unknownFields);
@@ -220,17 +220,17 @@ namespace Messages6 {
     public override int GetHashCode() {
       // Empty fields are left out, which keeps the hash of a default instance in line with Equals.
       int hash = 1;
-      if (FirstText.Length != 0) hash ^= FirstText.GetHashCode();
-      if (SecondText.Length != 0) hash ^= SecondText.GetHashCode();
-      if (ThirdText.Length != 0) hash ^= ThirdText.GetHashCode();
-      if (FourthText.Length != 0) hash ^= FourthText.GetHashCode();
-      if (FifthText.Length != 0) hash ^= FifthText.GetHashCode();
-      if (SixthText.Length != 0) hash ^= SixthText.GetHashCode();
-      if (SeventhText.Length != 0) hash ^= SeventhText.GetHashCode();
-      if (EighthText.Length != 0) hash ^= EighthText.GetHashCode();
-      if (NinthText.Length != 0) hash ^= NinthText.GetHashCode();
-      if (TenthText.Length != 0) hash ^= TenthText.GetHashCode();
-      if (EleventhText.Length != 0) hash ^= EleventhText.GetHashCode();
+      if (GameInfoId.Length != 0) hash ^= GameInfoId.GetHashCode();
+      if (Ca.Length != 0) hash ^= Ca.GetHashCode();
+      if (BalanceGuanying.Length != 0) hash ^= BalanceGuanying.GetHashCode();
+      if (BalanceBaiBaoYi.Length != 0) hash ^= BalanceBaiBaoYi.GetHashCode();
+      if (GameSiji.Length != 0) hash ^= GameSiji.GetHashCode();
+      if (GameDiSan.Length != 0) hash ^= GameDiSan.GetHashCode();
+      if (GameDiEr.Length != 0) hash ^= GameDiEr.GetHashCode();
+      if (GameDiY.Length != 0) hash ^= GameDiY.GetHashCode();
+      if (ScoreSiji.Length != 0) hash ^= ScoreSiji.GetHashCode();
+      if (ScoreDiSan.Length != 0) hash ^= ScoreDiSan.GetHashCode();
+      if (ScoreDiEr.Length != 0) hash ^= ScoreDiEr.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -247,49 +247,49 @@ namespace Messages6 {
       // Fields are written in field-number order. Each tag is the field number shifted left three
       // bits, combined with wire type 2 (length-delimited). Field 1 gives 10, field 2 gives 18,
       // and field 11 gives (11 << 3) | 2 = 90.
-      if (FirstText.Length != 0) {
+      if (GameInfoId.Length != 0) {
         output.WriteRawTag(10);
-        output.WriteString(FirstText);
+        output.WriteString(GameInfoId);
       }
-      if (SecondText.Length != 0) {
+      if (Ca.Length != 0) {
         output.WriteRawTag(18);
-        output.WriteString(SecondText);
+        output.WriteString(Ca);
       }
-      if (ThirdText.Length != 0) {
+      if (BalanceGuanying.Length != 0) {
         output.WriteRawTag(26);
-        output.WriteString(ThirdText);
+        output.WriteString(BalanceGuanying);
       }
-      if (FourthText.Length != 0) {
+      if (BalanceBaiBaoYi.Length != 0) {
         output.WriteRawTag(34);
-        output.WriteString(FourthText);
+        output.WriteString(BalanceBaiBaoYi);
       }
-      if (FifthText.Length != 0) {
+      if (GameSiji.Length != 0) {
         output.WriteRawTag(42);
-        output.WriteString(FifthText);
+        output.WriteString(GameSiji);
       }
-      if (SixthText.Length != 0) {
+      if (GameDiSan.Length != 0) {
         output.WriteRawTag(50);
-        output.WriteString(SixthText);
+        output.WriteString(GameDiSan);
       }
-      if (SeventhText.Length != 0) {
+      if (GameDiEr.Length != 0) {
         output.WriteRawTag(58);
-        output.WriteString(SeventhText);
+        output.WriteString(GameDiEr);
       }
-      if (EighthText.Length != 0) {
+      if (GameDiY.Length != 0) {
         output.WriteRawTag(66);
-        output.WriteString(EighthText);
+        output.WriteString(GameDiY);
       }
-      if (NinthText.Length != 0) {
+      if (ScoreSiji.Length != 0) {
         output.WriteRawTag(74);
-        output.WriteString(NinthText);
+        output.WriteString(ScoreSiji);
       }
-      if (TenthText.Length != 0) {
+      if (ScoreDiSan.Length != 0) {
         output.WriteRawTag(82);
-        output.WriteString(TenthText);
+        output.WriteString(ScoreDiSan);
       }
-      if (EleventhText.Length != 0) {
+      if (ScoreDiEr.Length != 0) {
         output.WriteRawTag(90);
-        output.WriteString(EleventhText);
+        output.WriteString(ScoreDiEr);
       }
       // Unknown fields go last, after the known ones, so data this type did not recognise is
       // passed through unchanged.
@@ -303,40 +303,40 @@ namespace Messages6 {
       // Must count exactly the bytes WriteTo emits, since the result is used as the length prefix
       // when this message is nested.
       int size = 0;
-      if (FirstText.Length != 0) {
+      if (GameInfoId.Length != 0) {
         // One byte for the tag, since every field number here is below 16, plus the length prefix
         // and the UTF-8 bytes. For example, "abc" costs 1 + 1 + 3 = 5 bytes.
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FirstText);
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GameInfoId);
       }
-      if (SecondText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SecondText);
+      if (Ca.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Ca);
       }
-      if (ThirdText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(ThirdText);
+      if (BalanceGuanying.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BalanceGuanying);
       }
-      if (FourthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FourthText);
+      if (BalanceBaiBaoYi.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BalanceBaiBaoYi);
       }
-      if (FifthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(FifthText);
+      if (GameSiji.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GameSiji);
       }
-      if (SixthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SixthText);
+      if (GameDiSan.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GameDiSan);
       }
-      if (SeventhText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(SeventhText);
+      if (GameDiEr.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GameDiEr);
       }
-      if (EighthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(EighthText);
+      if (GameDiY.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GameDiY);
       }
-      if (NinthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(NinthText);
+      if (ScoreSiji.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ScoreSiji);
       }
-      if (TenthText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(TenthText);
+      if (ScoreDiSan.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ScoreDiSan);
       }
-      if (EleventhText.Length != 0) {
-        size += 1 + pb::CodedOutputStream.ComputeStringSize(EleventhText);
+      if (ScoreDiEr.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ScoreDiEr);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -352,38 +352,38 @@ namespace Messages6 {
       }
       // Only non-empty values overwrite, so a merge can set a field but never clear it back to
       // empty.
-      if (other.FirstText.Length != 0) {
-        FirstText = other.FirstText;
+      if (other.GameInfoId.Length != 0) {
+        GameInfoId = other.GameInfoId;
       }
-      if (other.SecondText.Length != 0) {
-        SecondText = other.SecondText;
+      if (other.Ca.Length != 0) {
+        Ca = other.Ca;
       }
-      if (other.ThirdText.Length != 0) {
-        ThirdText = other.ThirdText;
+      if (other.BalanceGuanying.Length != 0) {
+        BalanceGuanying = other.BalanceGuanying;
       }
-      if (other.FourthText.Length != 0) {
-        FourthText = other.FourthText;
+      if (other.BalanceBaiBaoYi.Length != 0) {
+        BalanceBaiBaoYi = other.BalanceBaiBaoYi;
       }
-      if (other.FifthText.Length != 0) {
-        FifthText = other.FifthText;
+      if (other.GameSiji.Length != 0) {
+        GameSiji = other.GameSiji;
       }
-      if (other.SixthText.Length != 0) {
-        SixthText = other.SixthText;
+      if (other.GameDiSan.Length != 0) {
+        GameDiSan = other.GameDiSan;
       }
-      if (other.SeventhText.Length != 0) {
-        SeventhText = other.SeventhText;
+      if (other.GameDiEr.Length != 0) {
+        GameDiEr = other.GameDiEr;
       }
-      if (other.EighthText.Length != 0) {
-        EighthText = other.EighthText;
+      if (other.GameDiY.Length != 0) {
+        GameDiY = other.GameDiY;
       }
-      if (other.NinthText.Length != 0) {
-        NinthText = other.NinthText;
+      if (other.ScoreSiji.Length != 0) {
+        ScoreSiji = other.ScoreSiji;
       }
-      if (other.TenthText.Length != 0) {
-        TenthText = other.TenthText;
+      if (other.ScoreDiSan.Length != 0) {
+        ScoreDiSan = other.ScoreDiSan;
       }
-      if (other.EleventhText.Length != 0) {
-        EleventhText = other.EleventhText;
+      if (other.ScoreDiEr.Length != 0) {
+        ScoreDiEr = other.ScoreDiEr;
       }
       // Unknown fields from both messages are combined rather than replaced.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -402,47 +402,47 @@ namespace Messages6 {
             break;
           case 10: {
             // If a field appears more than once, the last value read wins.
-            FirstText = input.ReadString();
+            GameInfoId = input.ReadString();
             break;
           }
           case 18: {
-            SecondText = input.ReadString();
+            Ca = input.ReadString();
             break;
           }
           case 26: {
-            ThirdText = input.ReadString();
+            BalanceGuanying = input.ReadString();
             break;
           }
           case 34: {
-            FourthText = input.ReadString();
+            BalanceBaiBaoYi = input.ReadString();
             break;
           }
           case 42: {
-            FifthText = input.ReadString();
+            GameSiji = input.ReadString();
             break;
           }
           case 50: {
-            SixthText = input.ReadString();
+            GameDiSan = input.ReadString();
             break;
           }
           case 58: {
-            SeventhText = input.ReadString();
+            GameDiEr = input.ReadString();
             break;
           }
           case 66: {
-            EighthText = input.ReadString();
+            GameDiY = input.ReadString();
             break;
           }
           case 74: {
-            NinthText = input.ReadString();
+            ScoreSiji = input.ReadString();
             break;
           }
           case 82: {
-            TenthText = input.ReadString();
+            ScoreDiSan = input.ReadString();
             break;
           }
           case 90: {
-            EleventhText = input.ReadString();
+            ScoreDiEr = input.ReadString();
             break;
           }
         }

@@ -12,7 +12,7 @@ namespace Messages6 {
 /// enum's zero value, and the text only when its length is non-zero.
 /// </summary>
 internal sealed class KindedRecord : pb::IMessage<KindedRecord> {
-  private static readonly pb::MessageParser<KindedRecord> _parser = new pb::MessageParser<KindedRecord>(EnvelopeFactory.Instance.Create);
+  private static readonly pb::MessageParser<KindedRecord> _parser = new pb::MessageParser<KindedRecord>(KindedRecordFactory.Instance.Create);
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pb::MessageParser<KindedRecord> Parser { get { return _parser; } }
@@ -177,8 +177,8 @@ internal sealed class KindedRecord : pb::IMessage<KindedRecord> {
   }
 
   [global::System.Serializable]
-  private sealed class EnvelopeFactory {
-    public static readonly EnvelopeFactory Instance = new EnvelopeFactory();
+  private sealed class KindedRecordFactory {
+    public static readonly KindedRecordFactory Instance = new KindedRecordFactory();
 
     internal KindedRecord Create() {
       return new KindedRecord();
